@@ -121,6 +121,7 @@ namespace BravaNix.Common
 
                 XmlNode ImportNode = m_xdoc.ImportNode(RootNode, true);
                 m_CurrentNode.AppendChild(ImportNode);
+                bSucc = true;
 
                 xdoc.RemoveAll();
             }
@@ -203,10 +204,9 @@ namespace BravaNix.Common
             bool bSucc = false;
             try
             {
-                // This requires the root element to be the document's first child. If a
-                // declaration comes first, the cast throws before any field is assigned, and false
-                // is returned with nothing changed.
-                m_root = ((XmlElement)m_xdoc.FirstChild);
+                // The document's root element is taken, whether or not a declaration or comment
+                // comes first.
+                m_root = m_xdoc.DocumentElement;
                 m_CurrentNode = m_root;
                 m_NewAddNode = m_root;
                 bSucc = true;
@@ -222,10 +222,9 @@ namespace BravaNix.Common
             try
             {
                 // strNodeName is an XPath relative to the current node. When nothing matches,
-                // m_NewAddNode becomes null but true is still returned, so true means the query
-                // ran, not that a child was found.
+                // m_NewAddNode becomes null and false is returned.
                 m_NewAddNode = ((XmlElement)m_CurrentNode.SelectSingleNode(strNodeName));
-                bSucc = true;
+                bSucc = (m_NewAddNode != null);
             }
             catch (Exception ex)
             { m_strLastErr = ex.Message.ToString(); }
@@ -238,9 +237,10 @@ namespace BravaNix.Common
             try
             {
                 // ChildNodes includes text and comment nodes, so an index can land on a
-                // non-element. The cast then throws and false is returned.
+                // non-element. The cast then throws and false is returned. Past the last child,
+                // m_NewAddNode becomes null and false is returned.
                 m_NewAddNode = ((XmlElement)m_CurrentNode.ChildNodes[iIndex]);
-                bSucc = true;
+                bSucc = (m_NewAddNode != null);
             }
             catch (Exception ex)
             { m_strLastErr = ex.Message.ToString(); }
