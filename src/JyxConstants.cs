@@ -179,7 +179,7 @@ namespace BravaNix.Common
         public static string JYX_ZYXX_SUBTYPE_0007 = "0007";//小学科学
         public static string JYX_ZYXX_SUBTYPE_0008 = "0008";//初中音乐
         public static string JYX_ZYXX_SUBTYPE_0009 = "0009";//初中语文
-        public static string JYX_ZYXX_SUBTYPE_0010 = "00010";//初中美术
+        public static string JYX_ZYXX_SUBTYPE_0010 = "0010";//初中美术
         public static string JYX_ZYXX_SUBTYPE_0011 = "0011";//初中数学
         public static string JYX_ZYXX_SUBTYPE_0012 = "0012";//初中英语
         public static string JYX_ZYXX_SUBTYPE_0013 = "0013";//初中科学

@@ -13,5 +13,11 @@ namespace BravaNix.Common.Tests
             Assert.Equal("04", JyxConstants.NJ_XD_MAP["13"]);
             Assert.Equal(13, JyxConstants.NJ_XD_MAP.Count);
         }
+
+        [Fact]
+        public void ResourceSubtypeCodesHaveFourDigits()
+        {
+            Assert.Equal("0010", JyxConstants.JYX_ZYXX_SUBTYPE_0010);
+        }
     }
 }
