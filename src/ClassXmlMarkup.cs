@@ -46,13 +46,13 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return false;
         }
 
         public string xml_GetDoc()
         {
-            return (m_xdoc.OuterXml);
+            return m_xdoc.OuterXml;
         }
 
         public bool AddNode(string strNodeName)
@@ -84,7 +84,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -102,7 +102,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return bSucc;
         }
 
@@ -140,7 +140,7 @@ namespace BravaNix.Common
             try
             {
                 // Returns "" when there is no current node.
-                strXmlBlock = m_CurrentNode.OuterXml.ToString();
+                strXmlBlock = m_CurrentNode.OuterXml;
             }
             catch
             { }
@@ -154,10 +154,10 @@ namespace BravaNix.Common
             {
                 // Only the first match is removed. It must be a direct child of the current node,
                 // otherwise RemoveChild throws and the exception propagates.
-                XmlNode m_SubNode = m_CurrentNode.SelectSingleNode(strNodeName);
-                if (m_SubNode != null)
+                XmlNode subNode = m_CurrentNode.SelectSingleNode(strNodeName);
+                if (subNode != null)
                 {
-                    m_CurrentNode.RemoveChild(m_SubNode);
+                    m_CurrentNode.RemoveChild(subNode);
                     bSucc = true;
                 }
             }
@@ -180,7 +180,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return bSucc;
         }
 
@@ -195,7 +195,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return bSucc;
         }
 
@@ -212,7 +212,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return bSucc;
         }
 
@@ -223,11 +223,11 @@ namespace BravaNix.Common
             {
                 // strNodeName is an XPath relative to the current node. When nothing matches,
                 // m_NewAddNode becomes null and false is returned.
-                m_NewAddNode = ((XmlElement)m_CurrentNode.SelectSingleNode(strNodeName));
+                m_NewAddNode = (XmlElement)m_CurrentNode.SelectSingleNode(strNodeName);
                 bSucc = (m_NewAddNode != null);
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return bSucc;
         }
 
@@ -239,11 +239,11 @@ namespace BravaNix.Common
                 // ChildNodes includes text and comment nodes, so an index can land on a
                 // non-element. The cast then throws and false is returned. Past the last child,
                 // m_NewAddNode becomes null and false is returned.
-                m_NewAddNode = ((XmlElement)m_CurrentNode.ChildNodes[iIndex]);
+                m_NewAddNode = (XmlElement)m_CurrentNode.ChildNodes[iIndex];
                 bSucc = (m_NewAddNode != null);
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return bSucc;
         }
 
@@ -255,7 +255,7 @@ namespace BravaNix.Common
 
         public XmlElement GetParentNode()
         {
-            return ((XmlElement)m_CurrentNode.ParentNode);
+            return (XmlElement)m_CurrentNode.ParentNode;
         }
 
         public string GetCurrentNodeName()
@@ -265,11 +265,11 @@ namespace BravaNix.Common
             {
                 if (m_CurrentNode != null)
                 {
-                    strNodeName = m_CurrentNode.Name.ToString();
+                    strNodeName = m_CurrentNode.Name;
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return strNodeName;
         }
         public bool AddAttrib(string strField, string strValue)
@@ -287,7 +287,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -307,7 +307,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -327,7 +327,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -347,7 +347,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -370,7 +370,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -390,7 +390,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -412,7 +412,7 @@ namespace BravaNix.Common
                 }
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -425,7 +425,7 @@ namespace BravaNix.Common
                 strValue = m_CurrentNode.GetAttribute(strField);
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
             return strValue;
         }
 
@@ -441,7 +441,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -456,7 +456,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -473,7 +473,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -488,7 +488,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -503,7 +503,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
@@ -518,7 +518,7 @@ namespace BravaNix.Common
                 bSucc = true;
             }
             catch (Exception ex)
-            { m_strLastErr = ex.Message.ToString(); }
+            { m_strLastErr = ex.Message; }
 
             return bSucc;
         }
