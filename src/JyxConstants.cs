@@ -265,7 +265,7 @@ namespace BravaNix.Common
         /// Two grade fields holding the same value would make Add throw a duplicate-key error.
         /// Using the indexer with a code outside 01–13 throws KeyNotFoundException.
         /// </summary>
-        public static System.Collections.Generic.Dictionary<string, string> NJ_XD_MAP = new System.Collections.Generic.Dictionary<string, string>()
+        public static Dictionary<string, string> NJ_XD_MAP = new Dictionary<string, string>()
         {
             //年级代码转换为学段信息
             { JCXX_XXKJ_NJDM_01,"02" },
